@@ -332,8 +332,8 @@ namespace ER
         /// </summary>
         public void Form3_Load(object sender, EventArgs e)
         {
-            // Stored values outside 0..21 fall back to index 0, the "1 Sec." entry.
-            if ((Settings.ChannelSetting.IntervalIndex >= 0) && (Settings.ChannelSetting.IntervalIndex <= 21))
+            // Stored values outside 0..20 fall back to index 0, the "1 Sec." entry.
+            if ((Settings.ChannelSetting.IntervalIndex >= 0) && (Settings.ChannelSetting.IntervalIndex <= 20))
             {
                 comboBox1.SelectedIndex = Settings.ChannelSetting.IntervalIndex;
             }

@@ -5,7 +5,6 @@ using System.Linq;
 using System.Text;
 using System.Threading;
 using System.Windows.Forms;
-using ER;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -18,8 +17,6 @@ namespace ER.Tests
     /// </summary>
     public class Form3Tests
     {
-        private const string Labels = "\tCHN1\tCHN2\tCHN3\tCHN4\tCHN5\tCHN6\tCHN7\tCHN8\t";
-
         static Form3Tests()
         {
             Form1.com = new Com(Environment.GetEnvironmentVariable("RECORDER_PORT"));
@@ -28,9 +25,10 @@ namespace ER.Tests
         public Form3Tests()
         {
             Settings.ChannelSetting = new Settings();
-            Form1.anno[2] = "UTC Date and Time  " + Labels;
+            Form1.anno[2] = "UTC Date and Time  \tCHN1\tCHN2\tCHN3\tCHN4\tCHN5\tCHN6\tCHN7\tCHN8\t";
             Form1.deviceName = "12345678";
             Form1.comment = "123456789abc";
+            Form1.eeValbyte = new byte[64];
         }
 
         private static Form3 Open()
@@ -61,9 +59,9 @@ namespace ER.Tests
             }
         }
 
-        private static bool Enabled(Form3 form, int channel)
+        private static bool[] CounterButtonsEnabled(Form3 form, int channel)
         {
-            return Get<RadioButton>(form, "HSCounter" + channel).Enabled && Get<RadioButton>(form, "LSCounter" + channel).Enabled;
+            return new[] { Get<RadioButton>(form, "HSCounter" + channel).Enabled, Get<RadioButton>(form, "LSCounter" + channel).Enabled };
         }
 
         /// <summary>Presses OK and returns the lines the recorder received for it.</summary>
@@ -95,7 +93,7 @@ namespace ER.Tests
             string file = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Settings.xml");
             File.Delete(file);
             Form3 form = Open();
-            Check(form, "Channel1", "Channel3", "Event3", "Channel6", "HSCounter6");
+            Check(form, "Channel1", "Channel4", "Event4", "Channel5", "HSCounter5", "Channel7", "LSCounter7");
             Get<ComboBox>(form, "comboBox1").SelectedIndex = 2;
             Get<TextBox>(form, "anno1").Text = "AB";
             Get<TextBox>(form, "device_name").Text = "REC1";
@@ -103,18 +101,26 @@ namespace ER.Tests
 
             string[] sent = PressOk(form);
 
-            Assert.Equal(new[] { "ce 00100101", "cf 00200100", "cs 020" }, sent.Take(3));
+            Assert.Equal(new[] { "ce 01011001", "cf 02021000", "cs 302" }, sent.Take(3));
             Assert.Matches(@"^dt \d{14}$", sent[3]);
             Assert.Equal(4, sent.Length);
-            Assert.Equal("Channel # \t\t1 Hi\t3 Hi\t6 Lo\t", Form1.annoDisplay[0]);
-            Assert.Equal("Function \t\tST\tEV\tHS\t", Form1.annoDisplay[1]);
-            Assert.Equal("UTC Date and Time  \tAB\tCHN3\tCHN6\t", Form1.annoDisplay[2]);
+            Assert.Equal("Channel # \t\t1 Hi\t4 Hi\t5 Lo\t7 Lo\t", Form1.annoDisplay[0]);
+            Assert.Equal("Function \t\tST\tEV\tHS\tAC\t", Form1.annoDisplay[1]);
+            Assert.Equal("UTC Date and Time  \tAB\tCHN4\tCHN5\tCHN7\t", Form1.annoDisplay[2]);
             Assert.Equal("AB  ", Bytes(10, 4));
             Assert.Equal("REC1    ", Bytes(42, 8));
             Assert.Equal("PUMP ROOM   ", Bytes(50, 12));
             Assert.Equal(2, Settings.ChannelSetting.IntervalIndex);
             Assert.True(File.Exists(file));
             Assert.False(form.Visible);
+        }
+
+        [Fact]
+        public void Load_IntervalOutsideTheListFallsBackToOneSecond()
+        {
+            Settings.ChannelSetting.IntervalIndex = 21;
+
+            Assert.Equal(0, Get<ComboBox>(Open(), "comboBox1").SelectedIndex);
         }
     }
 }
