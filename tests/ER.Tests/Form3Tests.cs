@@ -115,12 +115,139 @@ namespace ER.Tests
             Assert.False(form.Visible);
         }
 
+        // Opening the dialog
+
+        [Fact]
+        public void Load_ShowsSavedSettingsAndMainWindowFields()
+        {
+            Settings saved = Settings.ChannelSetting;
+            saved.IntervalIndex = 5;
+            saved.UTC = false;
+            saved.MaxRow = true;
+            saved.ChannelEnabled[0] = saved.ChannelEnabled[1] = saved.ChannelEnabled[5] = true;
+            saved.ChannelState[0] = saved.ChannelState[1] = saved.ChannelState[5] = false;
+            saved.HSChannelCounter[0] = true;
+            saved.ChannelEvent[1] = true;
+            saved.ACChannelCounter[5] = true;
+            Form1.anno[2] = "Local Date and Time \tA1\tB2\tC3\tD4\tE5\tF6\tG7\tH8\t";
+            Form1.deviceName = "DEV";
+            Form1.comment = "NOTE";
+
+            Form3 form = Open();
+
+            Assert.Equal(5, Get<ComboBox>(form, "comboBox1").SelectedIndex);
+            Assert.False(Get<CheckBox>(form, "checkBox1").Checked);
+            Assert.True(Get<RadioButton>(form, "button1M").Checked);
+            Assert.True(Get<CheckBox>(form, "Channel1").Checked && Get<RadioButton>(form, "HSCounter1").Checked);
+            Assert.True(Get<CheckBox>(form, "Channel2").Checked && Get<RadioButton>(form, "Event2").Checked);
+            Assert.True(Get<CheckBox>(form, "Channel6").Checked && Get<RadioButton>(form, "LSCounter6").Checked);
+            Assert.False(Get<CheckBox>(form, "Channel3").Checked);
+            Assert.True(Get<RadioButton>(form, "State3").Checked);
+            Assert.Equal("A1 B2 C3 D4 E5 F6 G7 H8",
+                string.Join(" ", Enumerable.Range(1, 8).Select(i => Get<TextBox>(form, "anno" + i).Text)));
+            Assert.Equal("DEV", Get<TextBox>(form, "device_name").Text);
+            Assert.Equal("NOTE", Get<TextBox>(form, "comment").Text);
+            Assert.Equal(new[] { false, false }, CounterButtonsEnabled(form, 5));
+            Assert.Equal(new[] { false, false }, CounterButtonsEnabled(form, 2));
+            Assert.Equal(new[] { true, true }, CounterButtonsEnabled(form, 7));
+        }
+
         [Fact]
         public void Load_IntervalOutsideTheListFallsBackToOneSecond()
         {
             Settings.ChannelSetting.IntervalIndex = 21;
 
             Assert.Equal(0, Get<ComboBox>(Open(), "comboBox1").SelectedIndex);
+        }
+
+        // Counter pairs
+
+        [Theory]
+        [InlineData(2, 6)]
+        [InlineData(6, 2)]
+        public void CounterOnOneChannelOfAPairDisablesThePartnersCounterButtons(int channel, int partner)
+        {
+            Form3 form = Open();
+
+            Check(form, "HSCounter" + channel);
+            Assert.Equal(new[] { false, false }, CounterButtonsEnabled(form, partner));
+            Check(form, "LSCounter" + channel);
+            Assert.Equal(new[] { false, false }, CounterButtonsEnabled(form, partner));
+            Check(form, "State" + channel);
+            Assert.Equal(new[] { true, true }, CounterButtonsEnabled(form, partner));
+        }
+
+        // OK rules
+
+        [Fact]
+        public void Ok_CounterDigits()
+        {
+            // Channels 4 and 8 have no counter buttons: their stored counter flags stay set.
+            Settings.ChannelSetting.HSChannelCounter[3] = true;
+            Settings.ChannelSetting.ACChannelCounter[7] = true;
+            Form3 form = Open();
+            Check(form, "Event4", "LSCounter1", "HSCounter6", "LSCounter7");
+
+            string[] sent = PressOk(form);
+
+            Assert.Equal("cf 02201002", sent[1]);
+            Assert.Equal("cs 321", sent[2]);
+        }
+
+        [Fact]
+        public void Ok_CutsLongTextToItsEepromBytes()
+        {
+            Form3 form = Open();
+            Get<TextBox>(form, "anno2").Text = "LONGER";
+            Get<TextBox>(form, "device_name").Text = "RECORDER01";
+            Get<TextBox>(form, "comment").Text = "A COMMENT TOO LONG";
+
+            PressOk(form);
+
+            Assert.Equal("CHN1LONGCHN3", Bytes(10, 12));
+            Assert.Equal("RECORDERA COMMENT TO\0", Bytes(42, 21));
+        }
+
+        [Fact]
+        public void Ok_HeaderAndClockFollowTheUtcBox()
+        {
+            // A zone nine hours from UTC, so that local time and UTC differ.
+            Environment.SetEnvironmentVariable("TZ", "Asia/Tokyo");
+            TimeZoneInfo.ClearCachedData();
+            foreach (bool utc in new[] { false, true })
+            {
+                Form3 form = Open();
+                Get<CheckBox>(form, "checkBox1").Checked = utc;
+
+                string[] sent = PressOk(form);
+
+                DateTime set = DateTime.ParseExact(sent[3].Substring(3), "yyyyMMddHHmmss", CultureInfo.InvariantCulture);
+                Assert.InRange(((utc ? DateTime.UtcNow : DateTime.Now) - set).TotalSeconds, 0, 60);
+                Assert.StartsWith(utc ? "UTC Date and Time  \t" : "Local Date and Time \t", Form1.anno[2]);
+            }
+        }
+
+        // Saved settings come back
+
+        [Fact]
+        public void SavedSettingsComeBackOnTheNextStart()
+        {
+            Form3 form = Open();
+            Check(form, "Channel2", "LSCounter2", "Channel5", "Event5", "button1M");
+            Get<CheckBox>(form, "checkBox1").Checked = false;
+            Get<ComboBox>(form, "comboBox1").SelectedIndex = 20;
+            PressOk(form);
+            Settings.ChannelSetting = new Settings();
+
+            Settings.Read();
+            form = Open();
+
+            Assert.True(Get<CheckBox>(form, "Channel2").Checked && Get<RadioButton>(form, "LSCounter2").Checked);
+            Assert.True(Get<CheckBox>(form, "Channel5").Checked && Get<RadioButton>(form, "Event5").Checked);
+            Assert.True(Get<RadioButton>(form, "button1M").Checked);
+            Assert.False(Get<CheckBox>(form, "checkBox1").Checked);
+            Assert.Equal(20, Get<ComboBox>(form, "comboBox1").SelectedIndex);
+            Assert.Equal(new[] { false, false }, CounterButtonsEnabled(form, 6));
         }
     }
 }
