@@ -642,7 +642,7 @@ namespace ER
 
         private void comboBox1_SelectedIndexChanged(object sender, EventArgs e)
         {
-            TopIndex = this.comboBox1.TabIndex - 1;
+            TopIndex = this.comboBox1.SelectedIndex;
 
 
         }
