@@ -99,7 +99,7 @@ namespace ER
             this.HSCounter2.TabIndex = 4;
             this.HSCounter2.Text = "HS Counter";
             this.HSCounter2.UseVisualStyleBackColor = true;
-            this.HSCounter2.CheckedChanged += new System.EventHandler(this.Counter2_CheckedChanged);
+            this.HSCounter2.CheckedChanged += new System.EventHandler(this.HSCounter2_CheckedChanged);
             // 
             // State2
             // 
@@ -146,7 +146,7 @@ namespace ER
             this.HSCounter5.TabIndex = 4;
             this.HSCounter5.Text = "HS Counter";
             this.HSCounter5.UseVisualStyleBackColor = true;
-            this.HSCounter5.CheckedChanged += new System.EventHandler(this.Counter5_CheckedChanged);
+            this.HSCounter5.CheckedChanged += new System.EventHandler(this.HSCounter5_CheckedChanged);
             // 
             // State5
             // 
@@ -169,7 +169,7 @@ namespace ER
             this.HSCounter6.TabIndex = 4;
             this.HSCounter6.Text = "HS Counter";
             this.HSCounter6.UseVisualStyleBackColor = true;
-            this.HSCounter6.CheckedChanged += new System.EventHandler(this.Counter6_CheckedChanged);
+            this.HSCounter6.CheckedChanged += new System.EventHandler(this.HSCounter6_CheckedChanged);
             // 
             // State6
             // 
@@ -192,7 +192,7 @@ namespace ER
             this.HSCounter7.TabIndex = 4;
             this.HSCounter7.Text = "HS Counter";
             this.HSCounter7.UseVisualStyleBackColor = true;
-            this.HSCounter7.CheckedChanged += new System.EventHandler(this.Counter7_CheckedChanged);
+            this.HSCounter7.CheckedChanged += new System.EventHandler(this.HSCounter7_CheckedChanged);
             // 
             // State7
             // 
@@ -316,7 +316,7 @@ namespace ER
             this.LSCounter7.TabIndex = 5;
             this.LSCounter7.Text = "AC Counter";
             this.LSCounter7.UseVisualStyleBackColor = true;
-            this.LSCounter7.CheckedChanged += new System.EventHandler(this.Counter15_CheckedChanged);
+            this.LSCounter7.CheckedChanged += new System.EventHandler(this.LSCounter7_CheckedChanged);
             // 
             // Event7
             // 
@@ -374,7 +374,7 @@ namespace ER
             this.LSCounter6.TabIndex = 5;
             this.LSCounter6.Text = "AC Counter";
             this.LSCounter6.UseVisualStyleBackColor = true;
-            this.LSCounter6.CheckedChanged += new System.EventHandler(this.Counter14_CheckedChanged);
+            this.LSCounter6.CheckedChanged += new System.EventHandler(this.LSCounter6_CheckedChanged);
             // 
             // Event6
             // 
@@ -432,7 +432,7 @@ namespace ER
             this.LSCounter5.TabIndex = 5;
             this.LSCounter5.Text = "AC Counter";
             this.LSCounter5.UseVisualStyleBackColor = true;
-            this.LSCounter5.CheckedChanged += new System.EventHandler(this.Counter13_CheckedChanged);
+            this.LSCounter5.CheckedChanged += new System.EventHandler(this.LSCounter5_CheckedChanged);
             // 
             // Event5
             // 
@@ -535,7 +535,7 @@ namespace ER
             this.HSCounter3.TabIndex = 4;
             this.HSCounter3.Text = "HS Counter";
             this.HSCounter3.UseVisualStyleBackColor = true;
-            this.HSCounter3.CheckedChanged += new System.EventHandler(this.Counter3_CheckedChanged);
+            this.HSCounter3.CheckedChanged += new System.EventHandler(this.HSCounter3_CheckedChanged);
             // 
             // LSCounter3
             // 
@@ -546,7 +546,7 @@ namespace ER
             this.LSCounter3.TabIndex = 5;
             this.LSCounter3.Text = "AC Counter";
             this.LSCounter3.UseVisualStyleBackColor = true;
-            this.LSCounter3.CheckedChanged += new System.EventHandler(this.Counter11_CheckedChanged);
+            this.LSCounter3.CheckedChanged += new System.EventHandler(this.LSCounter3_CheckedChanged);
             // 
             // Event3
             // 
@@ -604,7 +604,7 @@ namespace ER
             this.LSCounter2.TabIndex = 5;
             this.LSCounter2.Text = "AC Counter";
             this.LSCounter2.UseVisualStyleBackColor = true;
-            this.LSCounter2.CheckedChanged += new System.EventHandler(this.Counter10_CheckedChanged);
+            this.LSCounter2.CheckedChanged += new System.EventHandler(this.LSCounter2_CheckedChanged);
             // 
             // Event2
             // 
@@ -662,7 +662,7 @@ namespace ER
             this.LSCounter1.TabIndex = 5;
             this.LSCounter1.Text = "AC Counter";
             this.LSCounter1.UseVisualStyleBackColor = true;
-            this.LSCounter1.CheckedChanged += new System.EventHandler(this.Counter9_CheckedChanged);
+            this.LSCounter1.CheckedChanged += new System.EventHandler(this.LSCounter1_CheckedChanged);
             // 
             // HSCounter1
             // 
@@ -673,7 +673,7 @@ namespace ER
             this.HSCounter1.TabIndex = 4;
             this.HSCounter1.Text = "HS Counter";
             this.HSCounter1.UseVisualStyleBackColor = true;
-            this.HSCounter1.CheckedChanged += new System.EventHandler(this.Counter1_CheckedChanged);
+            this.HSCounter1.CheckedChanged += new System.EventHandler(this.HSCounter1_CheckedChanged);
             // 
             // Event1
             // 
@@ -841,7 +841,7 @@ namespace ER
             this.button1M.TabIndex = 13;
             this.button1M.Text = "1,000,000";
             this.button1M.UseVisualStyleBackColor = true;
-            this.button1M.CheckedChanged += new System.EventHandler(this.radioButton2_CheckedChanged);
+            this.button1M.CheckedChanged += new System.EventHandler(this.button1M_CheckedChanged);
             // 
             // Form3
             // 

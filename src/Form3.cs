@@ -464,7 +464,7 @@ namespace ER
         /// buttons, and unchecking re-enables them. The cs command encodes one counter per pair on
         /// this basis.
         /// </summary>
-        private void Counter1_CheckedChanged(object sender, EventArgs e)
+        private void HSCounter1_CheckedChanged(object sender, EventArgs e)
         {
             if (this.HSCounter1.Checked)
             {
@@ -478,7 +478,7 @@ namespace ER
             }
         }
 
-        private void Counter2_CheckedChanged(object sender, EventArgs e)
+        private void HSCounter2_CheckedChanged(object sender, EventArgs e)
         {
             if (this.HSCounter2.Checked)
             {
@@ -493,7 +493,7 @@ namespace ER
         
         }
 
-        private void Counter3_CheckedChanged(object sender, EventArgs e)
+        private void HSCounter3_CheckedChanged(object sender, EventArgs e)
         {
             if (this.HSCounter3.Checked)
             {
@@ -510,7 +510,7 @@ namespace ER
 
 
 
-        private void Counter5_CheckedChanged(object sender, EventArgs e)
+        private void HSCounter5_CheckedChanged(object sender, EventArgs e)
         {
             if (this.HSCounter5.Checked)
             {
@@ -524,7 +524,7 @@ namespace ER
             }
         }
 
-        private void Counter6_CheckedChanged(object sender, EventArgs e)
+        private void HSCounter6_CheckedChanged(object sender, EventArgs e)
         {
             if (this.HSCounter6.Checked)
             {
@@ -538,7 +538,7 @@ namespace ER
             }
         }
 
-        private void Counter7_CheckedChanged(object sender, EventArgs e)
+        private void HSCounter7_CheckedChanged(object sender, EventArgs e)
         {
             if (this.HSCounter7.Checked)
             {
@@ -556,7 +556,7 @@ namespace ER
 
         
 
-        private void Counter9_CheckedChanged(object sender, EventArgs e)
+        private void LSCounter1_CheckedChanged(object sender, EventArgs e)
         {
             if (this.LSCounter1.Checked)
             {
@@ -570,7 +570,7 @@ namespace ER
             }
         }
 
-        private void Counter10_CheckedChanged(object sender, EventArgs e)
+        private void LSCounter2_CheckedChanged(object sender, EventArgs e)
         {
             if (this.LSCounter2.Checked)
             {
@@ -584,7 +584,7 @@ namespace ER
             }
         }
 
-        private void Counter11_CheckedChanged(object sender, EventArgs e)
+        private void LSCounter3_CheckedChanged(object sender, EventArgs e)
         {
             if (this.LSCounter3.Checked)
             {
@@ -598,7 +598,7 @@ namespace ER
             }
         }
 
-        private void Counter13_CheckedChanged(object sender, EventArgs e)
+        private void LSCounter5_CheckedChanged(object sender, EventArgs e)
         {
             if (this.LSCounter5.Checked)
             {
@@ -612,7 +612,7 @@ namespace ER
             }
         }
 
-        private void Counter14_CheckedChanged(object sender, EventArgs e)
+        private void LSCounter6_CheckedChanged(object sender, EventArgs e)
         {
             if (this.LSCounter6.Checked)
             {
@@ -626,7 +626,7 @@ namespace ER
             }
         }
 
-        private void Counter15_CheckedChanged(object sender, EventArgs e)
+        private void LSCounter7_CheckedChanged(object sender, EventArgs e)
         {
             if (this.LSCounter7.Checked)
             {
@@ -665,7 +665,7 @@ namespace ER
               14399, 21599, 28799, 43199, 86399};
       
        
-        private void radioButton2_CheckedChanged(object sender, EventArgs e)
+        private void button1M_CheckedChanged(object sender, EventArgs e)
         {
 
         }
