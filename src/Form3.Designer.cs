@@ -77,7 +77,7 @@ namespace ER
             this.label4 = new System.Windows.Forms.Label();
             this.comment = new System.Windows.Forms.TextBox();
             this.label5 = new System.Windows.Forms.Label();
-            this.botton65k = new System.Windows.Forms.RadioButton();
+            this.button65k = new System.Windows.Forms.RadioButton();
             this.button1M = new System.Windows.Forms.RadioButton();
             this.groupBox1.SuspendLayout();
             this.groupBox8.SuspendLayout();
@@ -820,17 +820,17 @@ namespace ER
             this.label5.TabIndex = 11;
             this.label5.Text = "Max Rows";
             // 
-            // botton65k
+            // button65k
             // 
-            this.botton65k.AutoSize = true;
-            this.botton65k.Checked = true;
-            this.botton65k.Location = new System.Drawing.Point(120, 70);
-            this.botton65k.Name = "botton65k";
-            this.botton65k.Size = new System.Drawing.Size(58, 17);
-            this.botton65k.TabIndex = 12;
-            this.botton65k.TabStop = true;
-            this.botton65k.Text = "65,000";
-            this.botton65k.UseVisualStyleBackColor = true;
+            this.button65k.AutoSize = true;
+            this.button65k.Checked = true;
+            this.button65k.Location = new System.Drawing.Point(120, 70);
+            this.button65k.Name = "button65k";
+            this.button65k.Size = new System.Drawing.Size(58, 17);
+            this.button65k.TabIndex = 12;
+            this.button65k.TabStop = true;
+            this.button65k.Text = "65,000";
+            this.button65k.UseVisualStyleBackColor = true;
             // 
             // button1M
             // 
@@ -850,7 +850,7 @@ namespace ER
             this.ClientSize = new System.Drawing.Size(462, 442);
             this.ControlBox = false;
             this.Controls.Add(this.button1M);
-            this.Controls.Add(this.botton65k);
+            this.Controls.Add(this.button65k);
             this.Controls.Add(this.label5);
             this.Controls.Add(this.comment);
             this.Controls.Add(this.label4);
@@ -952,7 +952,7 @@ namespace ER
         private System.Windows.Forms.Label label4;
         private System.Windows.Forms.TextBox comment;
         private System.Windows.Forms.Label label5;
-        private System.Windows.Forms.RadioButton botton65k;
+        private System.Windows.Forms.RadioButton button65k;
         private System.Windows.Forms.RadioButton button1M;
     }
 }
