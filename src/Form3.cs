@@ -179,8 +179,7 @@ namespace ER
 
             Settings.ChannelSetting.IntervalIndex = (short)comboBox1.SelectedIndex;
 
-            EventRecorder f1 = new EventRecorder();
-            f1.dateTime();
+            new EventRecorder().dateTime();
             if (Settings.ChannelSetting.UTC)
             {
                 // Field 0 of anno[2] is the time-column header, and fields 1 to 8 are the channel
@@ -258,7 +257,7 @@ namespace ER
                 }
             }
 
-            byte[] byteA = new byte[4];
+            byte[] byteA;
             int n = 1;
 
 
@@ -284,8 +283,7 @@ namespace ER
                 }
             }
 
-            byte[] byteD = new byte[8];
-            byteD = StrToByteArray(Form1.deviceName);
+            byte[] byteD = StrToByteArray(Form1.deviceName);
             // The device name occupies bytes 42..49, right after the last label, with the same
             // cut-and-pad rule. The 8 matches device_name.MaxLength.
             int j = 42;
@@ -301,8 +299,7 @@ namespace ER
                 }
             }
 
-            byte[] byteC = new byte[12];
-            byteC = StrToByteArray(Form1.comment);
+            byte[] byteC = StrToByteArray(Form1.comment);
             // The comment occupies bytes 50..61, 12 bytes to match comment.MaxLength, so eeValbyte
             // must hold at least 62 bytes.
             j = 50;
@@ -652,8 +649,7 @@ namespace ER
         /// </summary>
         public static byte[] StrToByteArray(string str)
         {
-            System.Text.ASCIIEncoding asciiEncoding = new System.Text.ASCIIEncoding();
-            return asciiEncoding.GetBytes(str);
+            return new ASCIIEncoding().GetBytes(str);
         }
         /// <summary>
         /// Each entry is the interval of the matching comboBox1 item in seconds, minus one, in the
